@@ -52,7 +52,7 @@ namespace buyeraddbuyer.Tests {
 
             HttpContext.Current = RequestWithSession();
             callout.FillMessageObject("buyeraddbuyer : PerformTask()", "ILBO0009", "service failed");
-            Assert.Equal(0, HttpContext.Current.Session.Count);
+            Assert.Empty(HttpContext.Current.Session);
         }
     }
 }
