@@ -1589,7 +1589,7 @@ namespace buyeraddbuyer_
             }
             catch (Exception ex)
             {
-                FillMessageObject("buyeraddbuyeradl2 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("buyeraddbuyeradl2 : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1603,7 +1603,7 @@ namespace buyeraddbuyer_
             }
             catch (Exception ex)
             {
-                FillMessageObject("buyeraddbuyeradl2 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("buyeraddbuyeradl2 : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1707,7 +1707,7 @@ namespace buyeraddbuyer_
             }
             catch (Exception ex)
             {
-                FillMessageObject("buyeraddbuyeradl2 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("buyeraddbuyeradl2 : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1721,7 +1721,7 @@ namespace buyeraddbuyer_
             }
             catch (Exception ex)
             {
-                FillMessageObject("buyeraddbuyeradl2 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("buyeraddbuyeradl2 : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

@@ -876,15 +876,11 @@ namespace buyeraddbuyer_ {
                 throw new Exception(exx.Message, exx);
             }
         }
-        /// <summary>
-        /// This catch reports with the PreProcess1 label and code ILBO0011, not the PreProcess2
-        /// ones used by the neighbouring hooks.
-        /// </summary>
         public bool PreProcess2_After_ExecuteService(ref  Dictionary<string, object> htContextItems) {
             try {
                 return true;
             } catch (Exception exx) {
-                FillMessageObject("buyeraddbuyermain : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("buyeraddbuyermain : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -892,7 +888,7 @@ namespace buyeraddbuyer_ {
             try {
                 return true;
             } catch (Exception exx) {
-                FillMessageObject("buyeraddbuyermain : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("buyeraddbuyermain : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -944,15 +940,11 @@ namespace buyeraddbuyer_ {
                 throw new Exception(exx.Message, exx);
             }
         }
-        /// <summary>
-        /// This catch reports with the PreProcess1 label and code ILBO0011, not the PreProcess3
-        /// ones used by the neighbouring hooks.
-        /// </summary>
         public bool PreProcess3_After_ExecuteService(ref  Dictionary<string, object> htContextItems) {
             try {
                 return true;
             } catch (Exception exx) {
-                FillMessageObject("buyeraddbuyermain : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("buyeraddbuyermain : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -960,7 +952,7 @@ namespace buyeraddbuyer_ {
             try {
                 return true;
             } catch (Exception exx) {
-                FillMessageObject("buyeraddbuyermain : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("buyeraddbuyermain : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
