@@ -25,8 +25,7 @@ namespace buyeraddbuyer_
         {
             try
             {
-                IControl ictrlObj = null;
-                return ictrlObj;
+                return null;
             }
             catch (Exception ex)
             {
@@ -45,8 +44,7 @@ namespace buyeraddbuyer_
         {
             try
             {
-                string sReturnValue = "";
-                return sReturnValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -92,8 +90,7 @@ namespace buyeraddbuyer_
         {
             try
             {
-                IGlobalVariable objVariable = null;
-                return objVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -128,8 +125,7 @@ namespace buyeraddbuyer_
             {
                 // Reports one instance for every link and data item, not zero. Callers that loop
                 // over instances therefore see exactly one.
-                long nDataItemInstanceCount = 1;
-                return nDataItemInstanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -223,8 +219,7 @@ namespace buyeraddbuyer_
         {
             try
             {
-                string sReturnValue = "";
-                return sReturnValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -253,8 +248,7 @@ namespace buyeraddbuyer_
             {
                 // Returns true for every context name. This differs from the
                 // GetContextValue_Start, _End and _ErrHdlr hooks, which return null.
-                object objContextValue = true;
-                return objContextValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -694,8 +688,7 @@ namespace buyeraddbuyer_
         {
             try
             {
-                IControl ictrlObj = null;
-                return ictrlObj;
+                return null;
             }
             catch (Exception ex)
             {
@@ -709,8 +702,7 @@ namespace buyeraddbuyer_
             //Code for .Net Framework 1.1 compatibility
             try
             {
-                IControl ictrlObj = null;
-                return ictrlObj;
+                return null;
             }
             catch (Exception ex)
             {
@@ -727,8 +719,7 @@ namespace buyeraddbuyer_
         {
             try
             {
-                IControl ictrlObj = null;
-                return ictrlObj;
+                return null;
             }
             catch (Exception ex)
             {
@@ -742,8 +733,7 @@ namespace buyeraddbuyer_
             //Code for .Net Framework 1.1 compatibility
             try
             {
-                IControl ictrlObj = null;
-                return ictrlObj;
+                return null;
             }
             catch (Exception ex)
             {
@@ -762,8 +752,7 @@ namespace buyeraddbuyer_
         {
             try
             {
-                IControl ictrlObj = null;
-                return ictrlObj;
+                return null;
             }
             catch (Exception ex)
             {
@@ -777,8 +766,7 @@ namespace buyeraddbuyer_
             //Code for .Net Framework 1.1 compatibility
             try
             {
-                IControl ictrlObj = null;
-                return ictrlObj;
+                return null;
             }
             catch (Exception ex)
             {
@@ -799,8 +787,7 @@ namespace buyeraddbuyer_
         {
             try
             {
-                string sReturnValue = "";
-                return sReturnValue;
+                return "";
             }
 
             catch (Exception ex)
@@ -815,8 +802,7 @@ namespace buyeraddbuyer_
             //Code for .Net Framework 1.1 compatibility
             try
             {
-                string sReturnValue = "";
-                return sReturnValue;
+                return "";
             }
 
             catch (Exception ex)
@@ -833,8 +819,7 @@ namespace buyeraddbuyer_
         {
             try
             {
-                string sReturnValue = "";
-                return sReturnValue;
+                return "";
             }
 
             catch (Exception ex)
@@ -849,8 +834,7 @@ namespace buyeraddbuyer_
             //Code for .Net Framework 1.1 compatibility
             try
             {
-                string sReturnValue = "";
-                return sReturnValue;
+                return "";
             }
 
             catch (Exception ex)
@@ -869,8 +853,7 @@ namespace buyeraddbuyer_
         {
             try
             {
-                string sReturnValue = "";
-                return sReturnValue;
+                return "";
             }
 
             catch (Exception ex)
@@ -885,8 +868,7 @@ namespace buyeraddbuyer_
             //Code for .Net Framework 1.1 compatibility
             try
             {
-                string sReturnValue = "";
-                return sReturnValue;
+                return "";
             }
 
             catch (Exception ex)
@@ -905,8 +887,7 @@ namespace buyeraddbuyer_
         {
             try
             {
-                long nDataItemInstanceCount = 1;
-                return nDataItemInstanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -920,8 +901,7 @@ namespace buyeraddbuyer_
             //Code for .Net Framework 1.1 compatibility
             try
             {
-                long nDataItemInstanceCount = 1;
-                return nDataItemInstanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -936,8 +916,7 @@ namespace buyeraddbuyer_
         {
             try
             {
-                long nDataItemInstanceCount = 1;
-                return nDataItemInstanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -951,8 +930,7 @@ namespace buyeraddbuyer_
             //Code for .Net Framework 1.1 compatibility
             try
             {
-                long nDataItemInstanceCount = 1;
-                return nDataItemInstanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -969,8 +947,7 @@ namespace buyeraddbuyer_
         {
             try
             {
-                long nDataItemInstanceCount = 1;
-                return nDataItemInstanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -984,8 +961,7 @@ namespace buyeraddbuyer_
             //Code for .Net Framework 1.1 compatibility
             try
             {
-                long nDataItemInstanceCount = 1;
-                return nDataItemInstanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1094,8 +1070,7 @@ namespace buyeraddbuyer_
         {
             try
             {
-                IGlobalVariable objVariable = null;
-                return objVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1109,8 +1084,7 @@ namespace buyeraddbuyer_
             //Code for .Net Framework 1.1 compatibility
             try
             {
-                IGlobalVariable objVariable = null;
-                return objVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1794,8 +1768,7 @@ namespace buyeraddbuyer_
         {
             try
             {
-                object objContextValue = null;
-                return objContextValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1809,8 +1782,7 @@ namespace buyeraddbuyer_
             //Code for .Net Framework 1.1 compatibility
             try
             {
-                object objContextValue = null;
-                return objContextValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1826,8 +1798,7 @@ namespace buyeraddbuyer_
         {
             try
             {
-                object objContextValue = null;
-                return objContextValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1841,8 +1812,7 @@ namespace buyeraddbuyer_
             //Code for .Net Framework 1.1 compatibility
             try
             {
-                object objContextValue = null;
-                return objContextValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1858,8 +1828,7 @@ namespace buyeraddbuyer_
         {
             try
             {
-                object objContextValue = null;
-                return objContextValue;
+                return null;
             }
             catch (Exception ex1)
             {
@@ -1873,8 +1842,7 @@ namespace buyeraddbuyer_
             //Code for .Net Framework 1.1 compatibility
             try
             {
-                object objContextValue = null;
-                return objContextValue;
+                return null;
             }
             catch (Exception ex1)
             {
@@ -2110,8 +2078,7 @@ namespace buyeraddbuyer_
         {
             try
             {
-                string sReturnValue = "";
-                return sReturnValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -2127,8 +2094,7 @@ namespace buyeraddbuyer_
         {
             try
             {
-                string sReturnValue = "";
-                return sReturnValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -2143,8 +2109,7 @@ namespace buyeraddbuyer_
         {
             try
             {
-                string sReturnValue = "";
-                return sReturnValue;
+                return "";
             }
             catch (Exception ex1)
             {

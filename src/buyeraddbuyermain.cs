@@ -32,8 +32,7 @@ namespace buyeraddbuyer_ {
         }
         public string GetDataItem(string sLinkID, string sDataItemName, long nInstance) {
             try {
-                string sReturn = "";
-                return sReturn;
+                return "";
             } catch (Exception exx) {
                 FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \""
                                         + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
@@ -448,8 +447,7 @@ namespace buyeraddbuyer_ {
         /// </summary>
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems) {
             try {
-                string sReturn = "";
-                return sReturn;
+                return "";
             } catch (Exception exx) {
                 FillMessageObject("buyeraddbuyermain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \""
                                         + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
@@ -458,8 +456,7 @@ namespace buyeraddbuyer_ {
         }
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems) {
             try {
-                string sReturn = "";
-                return sReturn;
+                return "";
             } catch (Exception exx) {
                 FillMessageObject("buyeraddbuyermain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \""
                                         + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
@@ -468,8 +465,7 @@ namespace buyeraddbuyer_ {
         }
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems) {
             try {
-                string sReturn = "";
-                return sReturn;
+                return "";
             } catch (Exception exx) {
                 FillMessageObject("buyeraddbuyermain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \""
                                         + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
@@ -478,8 +474,7 @@ namespace buyeraddbuyer_ {
         }
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems) {
             try {
-                string sReturn = "";
-                return sReturn;
+                return "";
             } catch (Exception exx) {
                 FillMessageObject("buyeraddbuyermain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \""
                                         + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
@@ -488,8 +483,7 @@ namespace buyeraddbuyer_ {
         }
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems , ref System.Exception exx) {
             try {
-                string sReturn = "";
-                return sReturn;
+                return "";
             } catch (Exception exx1) {
                 FillMessageObject("buyeraddbuyermain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \""
                                         + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx1.Message);
@@ -498,8 +492,7 @@ namespace buyeraddbuyer_ {
         }
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems , ref System.Exception exx) {
             try {
-                string sReturn = "";
-                return sReturn;
+                return "";
             } catch (Exception exx1) {
                 FillMessageObject("buyeraddbuyermain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \""
                                         + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx1.Message);
