@@ -10,8 +10,8 @@ using Xunit;
 
 namespace buyeraddbuyer.Tests {
     /// <summary>
-    /// Each job of the two callout classes, called as the runtime calls them: through its
-    /// interfaces where the stand-in declares the member, else on the class, and in both the
+    /// The hooks of the two callout classes, called as the runtime calls them: through
+    /// the interfaces where the stand-in declares the member, else on the class, and in both the
     /// Dictionary and the Hashtable form where a hook has both.
     /// </summary>
     public class CalloutTests {
